@@ -9,7 +9,6 @@ using C1.Win.C1TrueDBGrid;
 using Sybase.DataWindow;
 using Leltar3000.Database;
 using System.Data.SqlServerCe;
-using SZLReader;
 
 namespace Leltar3000
 {

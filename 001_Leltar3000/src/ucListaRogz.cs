@@ -6,10 +6,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
-using ClassLibrary1;
-using DB = Ascend.Data.Binding;
 using Microsoft.VisualBasic;
-using Ascend.Windows.Forms;
 
 namespace Leltar3000
 {

@@ -1,0 +1,30 @@
+#!/usr/bin/env bash
+# Builds and runs the two programs and the tests under Mono (see README.md).
+#   bash run.sh test     build everything and run the tests
+#   bash run.sh leltar   start Leltar3000
+#   bash run.sh pda      start PDAInterface
+set -euo pipefail
+cd "$(dirname "$0")"
+export MONO_IOMAP=all LANG=C.UTF-8
+case "${1:-}" in
+  test)
+    dotnet build tests/Tests.csproj -nologo -v q
+    xvfb-run -a mono ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe \
+      tests/bin/Debug/net48/Tests.dll -noshadow -parallel none
+    ;;
+  leltar|pda)
+    project=001_Leltar3000/Leltar3000.csproj; exe=Leltar3000.exe
+    [ "$1" = pda ] && { project=002_PDAInterface/PDAInterface.csproj; exe=PDAInterface.exe; }
+    dotnet build "$project" -nologo -v q
+    [ -f bin/opus3000.sdf ] || sqlite3 bin/opus3000.sdf < 001_Leltar3000/Database/opus3000.sql
+    cd bin
+    if [ "$1" = leltar ]; then
+      # Program.Main lets one copy run through a named mutex, which Mono keeps per process:
+      # the same rule is kept across processes with a lock here, and a second copy exits at once.
+      exec 9>.leltar3000.lock
+      flock -n 9 || exit 0
+    fi
+    if [ -n "${DISPLAY:-}" ]; then mono "$exe"; else xvfb-run -a mono "$exe"; fi
+    ;;
+  *) echo "usage: bash run.sh test|leltar|pda" >&2; exit 2 ;;
+esac
