@@ -42,7 +42,8 @@ namespace Leltar3000
         protected override void OnShown(EventArgs e)
         {
             base.OnShown(e);
-            kereses.OpenDropDown(txtCikk);
+            using (kereses)
+                kereses.OpenDropDown(txtCikk);
             Close();
         }
     }
