@@ -9,7 +9,7 @@ export MONO_IOMAP=all LANG=C.UTF-8
 case "${1:-}" in
   test)
     dotnet build tests/Tests.csproj -nologo -v q
-    xvfb-run -a mono ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe \
+    timeout 1500 xvfb-run -a mono ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe \
       tests/bin/Debug/net48/Tests.dll -noshadow -parallel none
     ;;
   leltar|pda)

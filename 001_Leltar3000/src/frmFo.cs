@@ -115,7 +115,6 @@ namespace Leltar3000
                 DwBeallit(uc);
                 uc.DwBeallTartalomAlapjan();
                 uc.Kitolt();
-                uc.ribbonTrackBar1.Value = uc.dataWindowControl1.PrintProperties.PreviewZoom;
             }
             uc.panel3.Visible = !mutat;
             uc.panel1.Visible = mutat;
