@@ -3,6 +3,7 @@
 #   bash run.sh test     build everything and run the tests
 #   bash run.sh leltar   start Leltar3000
 #   bash run.sh pda      start PDAInterface
+#   bash run.sh firebird start the Firebird server and create its two databases anew
 set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all LANG=C.UTF-8
@@ -11,6 +12,20 @@ case "${1:-}" in
     dotnet build tests/Tests.csproj -nologo -v q
     timeout 1500 xvfb-run -a mono ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe \
       tests/bin/Debug/net48/Tests.dll -noshadow -parallel none
+    ;;
+  firebird)
+    # The PDAs' interface database and the ERP (AIR) stand-in, on the local Firebird server.
+    [ -x /etc/init.d/firebird3.0 ] && /etc/init.d/firebird3.0 start >/dev/null
+    for i in $(seq 60); do
+      fbsvcmgr localhost:service_mgr user SYSDBA password masterkey info_server_version >/dev/null 2>&1 && break
+      sleep 1
+    done
+    data=/var/lib/firebird/3.0/data
+    for db in interface:002_PDAInterface/Database/interface.sql air:stubs/air.sql; do
+      rm -f "$data/${db%%:*}.fdb"
+      { echo "CREATE DATABASE 'localhost:$data/${db%%:*}.fdb' USER 'SYSDBA' PASSWORD 'masterkey' DEFAULT CHARACTER SET UTF8;"
+        cat "${db#*:}"; } | isql-fb -q -ch UTF8 -user SYSDBA -password masterkey
+    done
     ;;
   leltar|pda)
     project=001_Leltar3000/Leltar3000.csproj; exe=Leltar3000.exe

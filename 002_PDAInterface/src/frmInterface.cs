@@ -52,10 +52,10 @@ namespace PDAInterface
                 lblStatusz.Text = szoveg;
         }
 
-        protected override void OnFormClosed(FormClosedEventArgs e)
+        protected override void Dispose(bool disposing)
         {
-            iface.Leallit();
-            base.OnFormClosed(e);
+            if (disposing) iface.Leallit();
+            base.Dispose(disposing);
         }
     }
 }
