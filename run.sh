@@ -4,6 +4,7 @@
 #   bash run.sh leltar   start Leltar3000
 #   bash run.sh pda      start PDAInterface
 #   bash run.sh firebird start the Firebird server and create its two databases anew
+#   bash run.sh visma    start the VISMA stand-in server on 127.0.0.1:1433 (database bin/visma.db)
 set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all LANG=C.UTF-8
@@ -26,6 +27,10 @@ case "${1:-}" in
       { echo "CREATE DATABASE 'localhost:$data/${db%%:*}.fdb' USER 'SYSDBA' PASSWORD 'masterkey' DEFAULT CHARACTER SET UTF8;"
         cat "${db#*:}"; } | isql-fb -q -ch UTF8 -user SYSDBA -password masterkey
     done
+    ;;
+  visma)
+    mkdir -p bin
+    exec python3 stubs/visma_tds.py --db bin/visma.db --schema stubs/visma.sql --port 1433
     ;;
   leltar|pda)
     project=001_Leltar3000/Leltar3000.csproj; exe=Leltar3000.exe
