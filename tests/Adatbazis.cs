@@ -28,9 +28,10 @@ namespace Tests
             return cs;
         }
 
-        public static void Vegrehajt(string sql)
+        /// <summary>Runs SQL on the shared database, or on the SQLite file that cs names.</summary>
+        public static void Vegrehajt(string sql, string cs = null)
         {
-            using (SqlCeConnection conn = new SqlCeConnection(Leltar3000.Properties.Settings.Default.opus3000ConnectionString))
+            using (SqlCeConnection conn = new SqlCeConnection(cs ?? Leltar3000.Properties.Settings.Default.opus3000ConnectionString))
             using (SqlCeCommand cmd = new SqlCeCommand(sql, conn))
             {
                 conn.Open();
@@ -38,9 +39,9 @@ namespace Tests
             }
         }
 
-        public static object Ertek(string sql)
+        public static object Ertek(string sql, string cs = null)
         {
-            using (SqlCeConnection conn = new SqlCeConnection(Leltar3000.Properties.Settings.Default.opus3000ConnectionString))
+            using (SqlCeConnection conn = new SqlCeConnection(cs ?? Leltar3000.Properties.Settings.Default.opus3000ConnectionString))
             using (SqlCeCommand cmd = new SqlCeCommand(sql, conn))
             {
                 conn.Open();

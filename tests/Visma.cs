@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlServerCe;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
@@ -45,22 +44,12 @@ namespace Tests
         /// <summary>Reads the stand-in's database file directly.</summary>
         public object Ertek(string sql)
         {
-            using (SqlCeConnection conn = new SqlCeConnection("Data Source=" + Fajl))
-            using (SqlCeCommand cmd = new SqlCeCommand(sql, conn))
-            {
-                conn.Open();
-                return cmd.ExecuteScalar();
-            }
+            return Adatbazis.Ertek(sql, "Data Source=" + Fajl);
         }
 
         public void Vegrehajt(string sql)
         {
-            using (SqlCeConnection conn = new SqlCeConnection("Data Source=" + Fajl))
-            using (SqlCeCommand cmd = new SqlCeCommand(sql, conn))
-            {
-                conn.Open();
-                cmd.ExecuteNonQuery();
-            }
+            Adatbazis.Vegrehajt(sql, "Data Source=" + Fajl);
         }
 
         public void Dispose()
