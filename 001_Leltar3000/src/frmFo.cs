@@ -112,7 +112,6 @@ namespace Leltar3000
             bool mutat = !uc.panel1.Visible;
             if (mutat)
             {
-                DwBeallit(uc);
                 uc.DwBeallTartalomAlapjan();
                 uc.Kitolt();
             }
