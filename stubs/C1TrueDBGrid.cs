@@ -173,18 +173,7 @@ namespace C1.Win.C1TrueDBGrid
 
         private void PagePaint(object sender, PaintEventArgs e)
         {
-            if (Grid == null) return;
-            int y = 10;
-            foreach (string line in Lines())
-            {
-                int x = 10;
-                foreach (string cell in line.Split('\t'))
-                {
-                    e.Graphics.DrawString(cell, Font, Brushes.Black, x, y);
-                    x += 100;
-                }
-                y += Font.Height + 2;
-            }
+            if (Grid != null) Stubs.Oldal.Rajzol(e.Graphics, Lines(), Font, 10, 100, page.Height);
         }
     }
 

@@ -141,20 +141,7 @@ namespace Sybase.DataWindow
             if (!redraw) return;
             float zoom = printProperties.PreviewZoom / 100f;
             using (Font font = new Font(Font.FontFamily, Math.Max(1f, Font.Size * zoom)))
-            {
-                float y = 4;
-                foreach (string line in Lines())
-                {
-                    float x = 4;
-                    foreach (string cell in line.Split('\t'))
-                    {
-                        e.Graphics.DrawString(cell, font, Brushes.Black, x, y);
-                        x += ColumnWidth * zoom;
-                    }
-                    y += font.Height + 2;
-                    if (y > Height) break;
-                }
-            }
+                Stubs.Oldal.Rajzol(e.Graphics, Lines(), font, 4, ColumnWidth * zoom, Height);
         }
     }
 }
