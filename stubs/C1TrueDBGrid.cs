@@ -208,7 +208,7 @@ namespace C1.Win.C1TrueDBGrid
             grid.CellFormatting += GridCellFormatting;
             grid.ColumnWidthChanged += (s, e) => SyncStrips();
             grid.ColumnDisplayIndexChanged += (s, e) => SyncStrips();
-            grid.Scroll += (s, e) => { filterRow.HorizontalScrollingOffset = footerRow.HorizontalScrollingOffset = grid.HorizontalScrollingOffset; };
+            grid.Scroll += (s, e) => { if (e.ScrollOrientation == ScrollOrientation.HorizontalScroll) SyncStrips(); };
             grid.DoubleClick += (s, e) => OnDoubleClick(e);
             foreach (DataGridView strip in new[] { filterRow, footerRow })
             {
@@ -334,11 +334,21 @@ namespace C1.Win.C1TrueDBGrid
                 for (int i = 0; i < grid.Columns.Count; i++)
                 {
                     strip.Columns[i].Width = grid.Columns[i].Width;
-                    strip.Columns[i].Visible = grid.Columns[i].Visible;
+                    strip.Columns[i].Visible = grid.Columns[i].Visible && !ScrolledOff(grid.Columns[i]);
                     strip.Columns[i].DisplayIndex = grid.Columns[i].DisplayIndex;
                 }
             }
             foreach (C1DataColumn c in columns) ShowFooter(c);
+        }
+
+        /// <summary>A column the grid has scrolled off to the left: under Mono it scrolls by whole columns, and a
+        /// strip without scroll bars does not scroll, so the strips hide the columns the grid no longer shows.</summary>
+        private bool ScrolledOff(DataGridViewColumn column)
+        {
+            int right = 0;
+            foreach (DataGridViewColumn c in grid.Columns)
+                if (c.Visible && c.DisplayIndex <= column.DisplayIndex) right += c.Width;
+            return right <= grid.HorizontalScrollingOffset;
         }
 
         internal void ShowFooter(C1DataColumn column)

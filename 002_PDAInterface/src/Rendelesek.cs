@@ -27,7 +27,7 @@ namespace PDAInterface
             Controls.Add(gombok);
             Text = cim;
             Size = new Size(640, 420);
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
         }
     }
 

@@ -26,6 +26,8 @@ namespace PDAInterface
         private readonly FbConnection fbAIRConn;
         private readonly FbConnection fbIfaceConn;
         private readonly Timer onlineTimer;
+        /// <summary>The online round and the hand-over to the PDAs take turns on fbIfaceConn.</summary>
+        private readonly object fbIfaceZar = new object();
 
         public cInterface(frmInterface frm)
         {
@@ -55,7 +57,8 @@ namespace PDAInterface
         /// <summary>One round of the online timer; the next starts when this one is over.</summary>
         internal void OnlineKor(object state)
         {
-            onlineTimerTick(state);
+            lock (fbIfaceZar)
+                onlineTimerTick(state);
             if (onlineTimer != null)
                 onlineTimer.Change(OnlinePeriodus, Timeout.Infinite);
         }
@@ -131,9 +134,12 @@ namespace PDAInterface
             ceConn.Open();
             try
             {
-                CopyCEtoFB("cikk");
-                CopyCEtoFB("cikk_kod");
-                CopyCEtoFB("cikk_keszlet");
+                lock (fbIfaceZar)
+                {
+                    CopyCEtoFB("cikk");
+                    CopyCEtoFB("cikk_kod");
+                    CopyCEtoFB("cikk_keszlet");
+                }
             }
             finally
             {
