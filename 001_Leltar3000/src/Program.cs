@@ -34,6 +34,7 @@ namespace Leltar3000
                 fomenu = new frmFo();
                 Application.Run(fomenu);
                 fomenu.Dispose();
+                GC.KeepAlive(mutex);
             }
             else
             {

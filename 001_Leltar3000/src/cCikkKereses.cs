@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using C1.Win.C1TrueDBGrid;
 using C1.Win.C1Input;
@@ -96,19 +97,20 @@ namespace Leltar3000
                 c1TrueDBGrid1.SuspendBinding();
                 if (!("".Equals(textBox1.Text.Trim())) && !("".Equals(textBox2.Text.Trim())))
                 {
-                    // Quotes are doubled so the input cannot close the literal. The trailing %
+                    // Quotes are doubled so the input cannot close the literal, and wildcard and
+                    // bracket characters are bracketed so they match themselves. The trailing %
                     // makes each box a prefix match.
-                    cIKKEKBindingSource.Filter = "CIKKSZAM LIKE '" + textBox1.Text.Replace("'", "''") + "%' AND NEV LIKE '" + textBox2.Text.Replace("'", "''") + "%'";
+                    cIKKEKBindingSource.Filter = "CIKKSZAM LIKE '" + Regex.Replace(textBox1.Text, @"[\[\]*%]", "[$0]").Replace("'", "''") + "%' AND NEV LIKE '" + Regex.Replace(textBox2.Text, @"[\[\]*%]", "[$0]").Replace("'", "''") + "%'";
                 }
 
                 else if (!("".Equals(textBox1.Text.Trim())) && "".Equals(textBox2.Text.Trim()))
                 {
-                    cIKKEKBindingSource.Filter = "CIKKSZAM LIKE '" + textBox1.Text.Replace("'", "''") + "%'";
+                    cIKKEKBindingSource.Filter = "CIKKSZAM LIKE '" + Regex.Replace(textBox1.Text, @"[\[\]*%]", "[$0]").Replace("'", "''") + "%'";
                 }
 
                 else if ("".Equals(textBox1.Text.Trim()) && !("".Equals(textBox2.Text.Trim())))
                 {
-                    cIKKEKBindingSource.Filter = "NEV LIKE '" + textBox2.Text.Replace("'", "''") + "%'";
+                    cIKKEKBindingSource.Filter = "NEV LIKE '" + Regex.Replace(textBox2.Text, @"[\[\]*%]", "[$0]").Replace("'", "''") + "%'";
                 }
 
                 else
@@ -163,13 +165,17 @@ namespace Leltar3000
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            // On the first tick after Open, an empty box stops the timer. Otherwise the count
-            // starts at _delay, so the search runs two ticks later instead of five.
+            // On the first tick after Open, an empty box stops the timer and clears an earlier
+            // filter. Otherwise the count starts at _delay, so the search runs two ticks later
+            // instead of five.
             if (_startUp)
             {
                 _startUp = false;
                 if("".Equals(textBox1.Text.Trim()))
+                {
                     timer1.Stop();
+                    cIKKEKBindingSource.Filter = "";
+                }
                 else
                 {
                     _SearchDelayStarted = true;

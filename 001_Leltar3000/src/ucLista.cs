@@ -377,8 +377,8 @@ namespace Leltar3000
                 e.Handled = true;
                 // F4 opens the item picker, and the chosen row's CIKKSZAM is written into the item
                 // filter through GetCikkszam.
-                ucCikkInfo uc = new ucCikkInfo(true, new CikkkivVteroFvTipus(GetCikkszam));
-                uc.ShowDialog();
+                using (ucCikkInfo uc = new ucCikkInfo(true, new CikkkivVteroFvTipus(GetCikkszam)))
+                    uc.ShowDialog();
             }
         }
 

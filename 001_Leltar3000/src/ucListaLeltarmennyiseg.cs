@@ -170,7 +170,7 @@ namespace Leltar3000
 
         /// <summary>
         /// Sums the value column over the rows currently visible in the grid, so an active filter
-        /// changes the total. Null cells are skipped; with no rows the footer keeps its old text.
+        /// changes the total. Null cells are skipped; with no rows the footer shows zero.
         /// </summary>
         private void CalcFooter()
         {
@@ -189,8 +189,8 @@ namespace Leltar3000
                         this.ErtOssz += Convert.ToDecimal(aktoObj);
                     }
                 }
-                this.c1TrueDBGrid1.Columns[DislpayOssz].FooterText = WithOutV(ErtOssz.ToString("C"));
             }
+            this.c1TrueDBGrid1.Columns[DislpayOssz].FooterText = WithOutV(ErtOssz.ToString("C"));
         }
 
         private void lELIVMENNYISEGBindingSource_ListChanged(object sender, ListChangedEventArgs e)

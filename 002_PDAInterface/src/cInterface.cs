@@ -150,6 +150,8 @@ namespace PDAInterface
 							torzssor[i] = string.Empty;
 						for (i = 0; i < cikk_ertekek.Length; i++)
 							cikk_ertekek[i] = string.Empty;
+						cikk_ertekek[4] = "0";
+						cikk_ertekek[5] = "0";
 						for (i = 0; i < mezotipusok.Length; i++)
 						{
 							if (mezotipusok[i] == 3)
@@ -282,13 +284,19 @@ namespace PDAInterface
 			// every mode.
 			if (atvetel_tipusa == UKR_DB)
 			{
-				fbAIRConn.Open();
-				ceConn.Open();
-				SqlCeCommand custlev = new SqlCeCommand("delete from cikk_keszlet", ceConn);
-				custlev.ExecuteNonQuery();
-				keszlet(null, null);
-				fbAIRConn.Close();
-				ceConn.Close();
+				try
+				{
+					fbAIRConn.Open();
+					ceConn.Open();
+					SqlCeCommand custlev = new SqlCeCommand("delete from cikk_keszlet", ceConn);
+					custlev.ExecuteNonQuery();
+					keszlet(null, null);
+				}
+				finally
+				{
+					fbAIRConn.Close();
+					ceConn.Close();
+				}
 			}
 			Csomagol();
 
@@ -565,10 +573,11 @@ namespace PDAInterface
 									r["ID"] = fejid;
 									r["BEERKEZETT"] = DateTime.Now;
 									// Scans all items for every header, keeping the original
-									// FEJ_ID to find the children before it is overwritten.
+									// FEJ_ID to find the children before it is overwritten. Items
+									// already moved to an earlier header are no longer Unchanged.
 									foreach (DataRow t in mydataset.Tables["TETEL_ATAD"].Rows)
 									{
-										if (Convert.ToInt32(t["FEJ_ID"]) == fejid_orig)
+										if (t.RowState == DataRowState.Unchanged && Convert.ToInt32(t["FEJ_ID"]) == fejid_orig)
 										{
 											t.SetAdded();
 											t["ID"] = tetelid;
@@ -612,105 +621,113 @@ namespace PDAInterface
 					int[] config_idx = new int[] { 0, 243, 0, 232, 233, 235, 236, 237, 238, 239, 240, 241,343, 0 };
 					List<int> rowid = new List<int>();
 					int az = 0;
-					while (rd.Read())
+					try
 					{
-						string kiterj = rd.GetString(1).ToLower();
-						// There is no break, so a name matching several prefixes is handled once
-						// for each of them.
-						for (int i = 0; i < prefixek.Length; ++i)
+						while (rd.Read())
 						{
-							string prefix = prefixek[i];
-							if (kiterj.StartsWith(prefix))
+							string kiterj = rd.GetString(1).ToLower();
+							// There is no break, so a name matching several prefixes is handled once
+							// for each of them.
+							for (int i = 0; i < prefixek.Length; ++i)
 							{
-								// The package counter is stored before the file is written, so a
-								// number is never reused even if the write fails.
-								int csksz = Program.prop.GetParamValue<int>("csomagszam", 0) + 1;
-								string s = csksz.ToString();
-								bool ret = Program.prop.SetParamValue<int>("csomagszam", csksz);
-								string fname = ".\\input\\" + prefix + s + ".txt";
-								if (File.Exists(fname))
-									File.Delete(fname);
-								using (TextWriter tw = new StreamWriter(fname))
+								string prefix = prefixek[i];
+								if (kiterj.StartsWith(prefix))
 								{
-									string adat = rd.GetString(2);
-									tw.Write(rd.GetString(2));
-								}
-								if (prefix == "psicimke")
-								{
-									string exportnev = string.Empty;
-									Program.prop.GetParamValue("30", ref exportnev);
-									if (exportnev == string.Empty)
-										File.Copy(fname, interface_main_dir + "\\" + prefix + ".txt", true);
-									else
-										File.Copy(fname, interface_main_dir + "\\" + exportnev, true);
-								}
-								else
-								{
-									string adat;
-									TextWriter tw = null;
-									TextReader tr = null;
-									if (prefix.StartsWith("psi_") || prefix == "psiren" || prefix == "psibev" || prefix == "anonym" || prefix == "psiegy")
-										Program.prop.GetParamValue(23, ref session_dir);
-									else
-										Program.prop.GetParamValue(25, ref session_dir);
-									string tname = string.Empty;
-									try
+									// The package counter is stored before the file is written, so a
+									// number is never reused even if the write fails.
+									int csksz = Program.prop.GetParamValue<int>("csomagszam", 0) + 1;
+									string s = csksz.ToString();
+									bool ret = Program.prop.SetParamValue<int>("csomagszam", csksz);
+									string fname = ".\\input\\" + prefix + s + ".txt";
+									if (File.Exists(fname))
+										File.Delete(fname);
+									using (TextWriter tw = new StreamWriter(fname))
 									{
-										if (config_idx[i] != 0)
-											Program.prop.GetParamValue(config_idx[i], ref tname);
+										string adat = rd.GetString(2);
+										tw.Write(rd.GetString(2));
+									}
+									if (prefix == "psicimke")
+									{
+										string exportnev = string.Empty;
+										Program.prop.GetParamValue("30", ref exportnev);
+										if (exportnev == string.Empty)
+											File.Copy(fname, interface_main_dir + "\\" + prefix + ".txt", true);
 										else
-											tname = prefix + ".txt";
-									}
-									catch
-									{
-										tname = prefix + ".txt";
-									}
-									tr = new StreamReader(fname, Encoding.Default);
-									if (!tname.ToUpper().Contains("@B"))
-									{
-										tw = new StreamWriter(session_dir + "\\" + tname, true, Encoding.Default);
-										while ((adat = tr.ReadLine()) != null)
-										{
-											tw.WriteLine(adat);
-										}
-										tw.Close();
-										tw.Dispose();
+											File.Copy(fname, interface_main_dir + "\\" + exportnev, true);
 									}
 									else
 									{
-										while ((adat = tr.ReadLine()) != null)
+										string adat;
+										TextWriter tw = null;
+										TextReader tr = null;
+										if (prefix.StartsWith("psi_") || prefix == "psiren" || prefix == "psibev" || prefix == "anonym" || prefix == "psiegyeb")
+											Program.prop.GetParamValue(23, ref session_dir);
+										else
+											Program.prop.GetParamValue(25, ref session_dir);
+										string tname = string.Empty;
+										try
 										{
-											var csvCimketabla = adat.Split(',');
-											var csomag = prefix.ToUpper() == "PSIEGYEB" ? csvCimketabla[0] : csvCimketabla[1];
-											string csempelt = tname.Replace("@B", csomag);
-											string celfajl = session_dir + "\\" + csempelt;
-											// A line whose built path would leave session_dir is
-											// dropped.
-											if (!IsInsideFolder(session_dir, celfajl))
-												continue;
-											tw = new StreamWriter(celfajl, true, Encoding.Default);
-											tw.WriteLine(adat);
+											if (config_idx[i] != 0)
+												Program.prop.GetParamValue(config_idx[i], ref tname);
+											else
+												tname = prefix + ".txt";
+										}
+										catch
+										{
+											tname = prefix + ".txt";
+										}
+										tr = new StreamReader(fname, Encoding.Default);
+										if (!tname.ToUpper().Contains("@B"))
+										{
+											tw = new StreamWriter(session_dir + "\\" + tname, true, Encoding.Default);
+											while ((adat = tr.ReadLine()) != null)
+											{
+												tw.WriteLine(adat);
+											}
 											tw.Close();
 											tw.Dispose();
 										}
+										else
+										{
+											while ((adat = tr.ReadLine()) != null)
+											{
+												var csvCimketabla = adat.Split(',');
+												var csomag = prefix.ToUpper() == "PSIEGYEB" ? csvCimketabla[0] : csvCimketabla[1];
+												string csempelt = tname.Replace("@B", csomag);
+												string celfajl = session_dir + "\\" + csempelt;
+												// A line whose built path would leave session_dir is
+												// dropped.
+												if (!IsInsideFolder(session_dir, celfajl))
+													continue;
+												tw = new StreamWriter(celfajl, true, Encoding.Default);
+												tw.WriteLine(adat);
+												tw.Close();
+												tw.Dispose();
+											}
+										}
+										tr.Close();
+										tr.Dispose();
 									}
-									tr.Close();
-									tr.Dispose();
+									// The fileadat ids are collected here and deleted only after the
+									// reader is closed.
+									rowid.Add(rd.GetInt32(0));
+									++az;
 								}
-								// The fileadat ids are collected here and deleted only after the
-								// reader is closed.
-								rowid.Add(rd.GetInt32(0));
-								++az;
 							}
 						}
 					}
-					rd.Close();
-					foreach (var r in rowid)
+					finally
 					{
-						delCommand.Parameters.Clear();
-						delCommand.Parameters.Add("@id", r);
-						delCommand.CommandText = "DELETE FROM fileadat WHERE id=@id";
-						delCommand.ExecuteNonQuery();
+						// Files already written are removed from fileadat even when a later one
+						// fails, so the next tick does not append them again.
+						rd.Close();
+						foreach (var r in rowid)
+						{
+							delCommand.Parameters.Clear();
+							delCommand.Parameters.Add("@id", r);
+							delCommand.CommandText = "DELETE FROM fileadat WHERE id=@id";
+							delCommand.ExecuteNonQuery();
+						}
 					}
 					if (az > 0)
 						frm.SetText(az.ToString() + "db. online csomag átvéve");

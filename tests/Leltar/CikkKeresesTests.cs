@@ -22,17 +22,19 @@ namespace Tests.Leltar
             using (frmFo fo = Kepernyo.Fo())
             {
                 ucListaRogz uc = Kepernyo.Nyit<ucListaRogz>(fo, fo.btnRogzites);
-                int talalat = -1;
+                int talalat = -1, csillag = -1;
                 Kepernyo.Valaszol<cCikkKereses>(k =>
                 {
                     TextBox cikkszam = (TextBox)k.Controls["textBox1"], nev = (TextBox)k.Controls["textBox2"];
                     Kepernyo.Sorban(700,
                         () => nev.Text = "K",
-                        () => { talalat = int.Parse(k.Controls["label2"].Text); nev.Text = ""; cikkszam.Text = "C"; },
+                        () => { talalat = int.Parse(k.Controls["label2"].Text); nev.Text = "K*"; },
+                        () => { csillag = int.Parse(k.Controls["label2"].Text); nev.Text = ""; cikkszam.Text = "C"; },
                         () => Hiv(cikkszam, "OnKeyDown", new KeyEventArgs(Keys.Down)),
                         () => Hiv(k, "ProcessCmdKey", new Message(), Keys.Enter));
                 }, () => Hiv(uc, "Cikk_KeyDown", uc.Cikk, new KeyEventArgs(Keys.F4)));
                 Assert.Equal(1, talalat);
+                Assert.Equal(0, csillag);
                 Assert.Equal("C2", uc.Cikk.Text);
             }
         }

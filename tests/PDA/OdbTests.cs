@@ -68,8 +68,8 @@ namespace Tests.PDA
             {
                 frm.btnAdatatvetel.PerformClick();
                 Assert.Equal("Az adatátvétel megtörtént!", frm.Statusz);
-                Assert.Equal("1|A1|Alma|kg|27|1270|800|1016;2|B2|B2|db|5|105|50|0", Adatbazis.Ertek(
-                    "SELECT GROUP_CONCAT(ID || '|' || CIKKSZAM || '|' || NEV || '|' || ME || '|' || AFA_SZAZALEK || '|' || EAR_BRUTTO || '|' || EAR_BESZER || '|' || EAR_ABRUTTO, ';') FROM (SELECT * FROM CIKK ORDER BY ID)"));
+                Assert.Equal("1|A1|Alma|kg|27|1270|800|1016|0|0;2|B2|B2|db|5|105|50|0|0|0", Adatbazis.Ertek(
+                    "SELECT GROUP_CONCAT(ID || '|' || CIKKSZAM || '|' || NEV || '|' || ME || '|' || AFA_SZAZALEK || '|' || EAR_BRUTTO || '|' || EAR_BESZER || '|' || EAR_ABRUTTO || '|' || EGESZ || '|' || SZAVATOSSAG, ';') FROM (SELECT * FROM CIKK ORDER BY ID)"));
                 Assert.Equal("V|5990001|1|1;V|5990002|2|6;C|A1|1|1;C|B2|2|1", Adatbazis.Ertek(
                     "SELECT GROUP_CONCAT(TIPUS || '|' || KOD || '|' || CIKK_ID || '|' || SZORZO, ';') FROM (SELECT * FROM CIKK_KOD ORDER BY ID)"));
                 Assert.Equal("A1|5", Adatbazis.Ertek("SELECT GROUP_CONCAT(CIKKSZAM || '|' || MENNYISEG) FROM CIKK_KESZLET"));
