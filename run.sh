@@ -22,7 +22,7 @@ case "${1:-}" in
       sleep 1
     done
     data=/var/lib/firebird/3.0/data
-    for db in interface:002_PDAInterface/Database/interface.sql air:stubs/air.sql; do
+    for db in interface:PDAInterface/Database/interface.sql air:stubs/air.sql; do
       rm -f "$data/${db%%:*}.fdb"
       { echo "CREATE DATABASE 'localhost:$data/${db%%:*}.fdb' USER 'SYSDBA' PASSWORD 'masterkey' DEFAULT CHARACTER SET UTF8;"
         cat "${db#*:}"; } | isql-fb -q -ch UTF8 -user SYSDBA -password masterkey
@@ -33,10 +33,10 @@ case "${1:-}" in
     exec python3 stubs/visma_tds.py --db bin/visma.db --schema stubs/visma.sql --port 1433
     ;;
   leltar|pda)
-    project=001_Leltar3000/Leltar3000.csproj; exe=Leltar3000.exe
-    [ "$1" = pda ] && { project=002_PDAInterface/PDAInterface.csproj; exe=PDAInterface.exe; }
+    project=Leltar3000/Leltar3000.csproj; exe=Leltar3000.exe
+    [ "$1" = pda ] && { project=PDAInterface/PDAInterface.csproj; exe=PDAInterface.exe; }
     dotnet build "$project" -nologo -v q
-    [ -f bin/opus3000.sdf ] || sqlite3 bin/opus3000.sdf < 001_Leltar3000/Database/opus3000.sql
+    [ -f bin/opus3000.sdf ] || sqlite3 bin/opus3000.sdf < Leltar3000/Database/opus3000.sql
     cd bin
     if [ "$1" = leltar ]; then
       # Program.Main lets one copy run through a named mutex, which Mono keeps per process:
