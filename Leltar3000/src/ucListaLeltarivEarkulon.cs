@@ -30,22 +30,16 @@ namespace Leltar3000
         internal override void InstanceLoad()
         {
             base.InstanceLoad();
-// The footers must be on so that CalcFooter has somewhere to show its totals.
-this.c1TrueDBGrid1.ColumnFooters = true;;
-Cikk.Visible = false;;
-labelCikk.Visible = false;;
-cbElso.Visible = false;;
-cbIker.Visible = false;;
-this.c1TrueDBGrid1.Columns["MENNYISEG"].NumberFormat = "Standard";;
-this.c1TrueDBGrid1.Columns["TORZS_AR"].NumberFormat = "Standard";;
-this.c1TrueDBGrid1.Columns["TORZS_ERTEK"].NumberFormat = "Standard";;
- 
- 
- 
- 
- 
-
-}
+            // The footers must be on so that CalcFooter has somewhere to show its totals.
+            this.c1TrueDBGrid1.ColumnFooters = true;
+            Cikk.Visible = false;
+            labelCikk.Visible = false;
+            cbElso.Visible = false;
+            cbIker.Visible = false;
+            this.c1TrueDBGrid1.Columns["MENNYISEG"].NumberFormat = "Standard";
+            this.c1TrueDBGrid1.Columns["TORZS_AR"].NumberFormat = "Standard";
+            this.c1TrueDBGrid1.Columns["TORZS_ERTEK"].NumberFormat = "Standard";
+        }
         /// <summary>
         /// Both button1 and button2 are wired to this handler.
         /// </summary>

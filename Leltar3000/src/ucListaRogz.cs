@@ -12,7 +12,6 @@ namespace Leltar3000
 {
     public partial class ucListaRogz : ucLista
     {
-        #region ExtraCode
         bool egysegaras = true;
         public bool bRegiCikkszam;
 
@@ -200,8 +199,8 @@ namespace Leltar3000
                         return;
                     }
 
-string boltid = string.Empty;
-_fomenu.prop.GetParamValue(1015, ref boltid);
+                    string boltid = string.Empty;
+                    _fomenu.prop.GetParamValue(1015, ref boltid);
                     SqlCommand com = new SqlCommand("INSERT INTO TMP_PDA_ARUT (boltid,tipus,jelzo,vonalkod,cikkszam,egysegar) VALUES (@boltid,@tipus,@jelzo,@vonalkod,@cikkszam,@egysegar)", cn);
                     com.Parameters.Add("@boltid", SqlDbType.NVarChar).Value = boltid;
                     com.Parameters.Add("@tipus", SqlDbType.NVarChar).Value = "50";
@@ -237,6 +236,5 @@ _fomenu.prop.GetParamValue(1015, ref boltid);
 
         }
 
-        #endregion
     }
 }
