@@ -17,8 +17,8 @@ namespace Leltar3000
         private System.Windows.Forms.BindingSource lELIV_ARRALBindingSource;
         private Decimal ErtOssz = 0;
         private Decimal ErtOssz2 = 0;
-        private string DislpayOssz = "";
-        private string DislpayOssz2 = "";
+        private string DisplayOssz = "";
+        private string DisplayOssz2 = "";
         private string[] cbPars;
         private string sKodSelected = "";
         private string sHianyzikJel = "";
@@ -293,17 +293,17 @@ namespace Leltar3000
             sKodSelected = "";
             sHianyzikJel = "";
 
-            DataRow oRows = cbEar1.SelectedDataRow();
-            if (oRows != null)
+            DataRow oRow = cbEar1.SelectedDataRow();
+            if (oRow != null)
             {
-                sKodSelected = oRows["KOD"].ToString();
-                sHianyzikJel = oRows["HIANYZIK_JEL"].ToString();
+                sKodSelected = oRow["KOD"].ToString();
+                sHianyzikJel = oRow["HIANYZIK_JEL"].ToString();
             }
 
-            oRows = cbEar2.SelectedDataRow();
-            if (oRows != null)
+            oRow = cbEar2.SelectedDataRow();
+            if (oRow != null)
             {
-                ShowVisibleColumns(sKodSelected, oRows["KOD"].ToString());
+                ShowVisibleColumns(sKodSelected, oRow["KOD"].ToString());
                 using (frmFolyamatban f = new frmFolyamatban())
                 {
                     f.Show();
@@ -341,7 +341,7 @@ namespace Leltar3000
                             c1TrueDBGrid1.Columns[i].NumberFormat = "Standard";
                             c1TrueDBGrid1.Splits[0].DisplayColumns[sColName].Visible = true;
                             if (sColName.EndsWith("_ERTEK"))
-                                DislpayOssz = sColName;
+                                DisplayOssz = sColName;
                         }
                         else
                             c1TrueDBGrid1.Splits[0].DisplayColumns[sColName].Visible = false;
@@ -360,7 +360,7 @@ namespace Leltar3000
                             c1TrueDBGrid1.Columns[i].NumberFormat = "Standard";
                             c1TrueDBGrid1.Splits[0].DisplayColumns[sColName].Visible = true;
                             if (sColName.EndsWith("_ERTEK"))
-                                DislpayOssz2 = sColName;
+                                DisplayOssz2 = sColName;
                         }
                     }
                 }
@@ -378,12 +378,12 @@ namespace Leltar3000
                 {
                     // A null or DBNull cell adds nothing to the total. When a value column has not
                     // been chosen yet, the column name is empty.
-                    object o = c1TrueDBGrid1[i, DislpayOssz];
+                    object o = c1TrueDBGrid1[i, DisplayOssz];
                     if (o != DBNull.Value && o != null)
                     {
                         ErtOssz += Convert.ToDecimal(o);
                     }
-                    object o2 = c1TrueDBGrid1[i, DislpayOssz2];
+                    object o2 = c1TrueDBGrid1[i, DisplayOssz2];
                     if (o2 != DBNull.Value && o2 != null)
                     {
                         ErtOssz2 += Convert.ToDecimal(o2);
@@ -392,8 +392,8 @@ namespace Leltar3000
             }
             // The totals are shown in the currency format of the current culture, passed through
             // WithOutV.
-            if (!string.Equals(DislpayOssz, "")) c1TrueDBGrid1.Columns[DislpayOssz].FooterText = WithOutV(ErtOssz.ToString("C"));
-            if (!string.Equals(DislpayOssz2, "")) c1TrueDBGrid1.Columns[DislpayOssz2].FooterText = WithOutV(ErtOssz2.ToString("C"));
+            if (!string.Equals(DisplayOssz, "")) c1TrueDBGrid1.Columns[DisplayOssz].FooterText = WithOutV(ErtOssz.ToString("C"));
+            if (!string.Equals(DisplayOssz2, "")) c1TrueDBGrid1.Columns[DisplayOssz2].FooterText = WithOutV(ErtOssz2.ToString("C"));
         }
 
         private void lELIV_ARRALBindingSource_ListChanged(object sender, ListChangedEventArgs e)

@@ -87,7 +87,7 @@ namespace Leltar3000
         }
 
         private decimal ErtOssz = 0;
-        private string DislpayOssz = "";
+        private string DisplayOssz = "";
         private string sKodSelected = "";
         private string sHianyzikJel = "";
 
@@ -107,7 +107,7 @@ namespace Leltar3000
                 sHianyzikJel = curRow["HIANYZIK_JEL"].ToString();
             }
             // Column visibility is set before the fill so CalcFooter sums the column selected
-            // here; with no selection the columns and DislpayOssz keep their previous state.
+            // here; with no selection the columns and DisplayOssz keep their previous state.
             ShowVisibleColumns(sKodSelected);
 
             using (frmFolyamatban frm = new frmFolyamatban())
@@ -144,7 +144,7 @@ namespace Leltar3000
         /// </summary>
         private void ShowVisibleColumns(string sTag)
         {
-            string sDs = "";
+            string sColName = "";
             
             if (!"".Equals(sTag))
             {
@@ -152,16 +152,16 @@ namespace Leltar3000
                 {
                     if (this.c1TrueDBGrid1.Columns[ic].Tag != null)
                     {
-                        sDs = this.c1TrueDBGrid1.Columns[ic].DataField;
+                        sColName = this.c1TrueDBGrid1.Columns[ic].DataField;
                         if (this.c1TrueDBGrid1.Columns[ic].Tag.ToString() == sTag)
                         {
                             this.c1TrueDBGrid1.Columns[ic].NumberFormat = "Standard";
-                            this.c1TrueDBGrid1.Splits[0].DisplayColumns[sDs].Visible = true;
-                            if (sDs.EndsWith("_ERTEK")) DislpayOssz = sDs;
+                            this.c1TrueDBGrid1.Splits[0].DisplayColumns[sColName].Visible = true;
+                            if (sColName.EndsWith("_ERTEK")) DisplayOssz = sColName;
                         }
                         else
                         {
-                            this.c1TrueDBGrid1.Splits[0].DisplayColumns[sDs].Visible = false;
+                            this.c1TrueDBGrid1.Splits[0].DisplayColumns[sColName].Visible = false;
                         }
                     }
                 }
@@ -182,7 +182,7 @@ namespace Leltar3000
                               
                 for (int iRow = 0; iRow < iOsszesSor; iRow++)
                 {
-                    object aktoObj = this.c1TrueDBGrid1[iRow, DislpayOssz];
+                    object aktoObj = this.c1TrueDBGrid1[iRow, DisplayOssz];
 
                     if (aktoObj != DBNull.Value && !ReferenceEquals(aktoObj, null))
                     {
@@ -190,7 +190,7 @@ namespace Leltar3000
                     }
                 }
             }
-            this.c1TrueDBGrid1.Columns[DislpayOssz].FooterText = WithOutV(ErtOssz.ToString("C"));
+            this.c1TrueDBGrid1.Columns[DisplayOssz].FooterText = WithOutV(ErtOssz.ToString("C"));
         }
 
         private void lELIVMENNYISEGBindingSource_ListChanged(object sender, ListChangedEventArgs e)
@@ -204,7 +204,7 @@ namespace Leltar3000
         /// default view and to the binding source, and a missing quantity or stock counts as 0, so
         /// a row with a count of 5 and no stock is a surplus.
         /// </summary>
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void rbSzures_CheckedChanged(object sender, EventArgs e)
         {
             if (this.rbMind.Checked)
             {
@@ -254,17 +254,17 @@ namespace Leltar3000
             ConnectionHelper ch = new ConnectionHelper(this.lELIV_MENNYISEGTableAdapter.Connection.ConnectionString);            
             // When the AFA table is empty, the VAT codes are taken from the distinct codes used on
             // articles instead.
-            DataTable ds; int db=ch.GetCount("Select Count(*) from AFA");
+            DataTable dtAfak; int db=ch.GetCount("Select Count(*) from AFA");
             if (db == 0)
             {
-                ds = ch.Select2Table("SELECT DISTINCT afa_szazalek as id,afa_kod as kod,afa_kod as nev,'' as tipus,'' as jel,afa_szazalek as szazalek FROM cikk ORDER BY afa_kod");
+                dtAfak = ch.Select2Table("SELECT DISTINCT afa_szazalek as id,afa_kod as kod,afa_kod as nev,'' as tipus,'' as jel,afa_szazalek as szazalek FROM cikk ORDER BY afa_kod");
             }
             else
-                ds = ch.Select2Table("SELECT * FROM AFA ORDER BY KOD");
-            if (ds.Rows.Count > 0)
+                dtAfak = ch.Select2Table("SELECT * FROM AFA ORDER BY KOD");
+            if (dtAfak.Rows.Count > 0)
             {
                 int i=0;string sAfaKod;
-                foreach (DataRow row in ds.Rows)
+                foreach (DataRow row in dtAfak.Rows)
                 {
                     sAfaKod = row["KOD"].ToString();
               
@@ -327,13 +327,13 @@ namespace Leltar3000
 
             string sKod = curRow["KOD"].ToString();
 
-            string sre = (sKod == "NYILV" ? "NYILV_AR" : sKod == "BRUTTO" ? "BRUTTO_AR" : "SZ_ABRUTTO_AR");
-            string she = (sKod == "NYILV" ? "NYILV_ERTEK" : sKod == "BRUTTO" ? "BRUTTO_ERTEK" : "ABRUTTO_ERTEK");
+            string sArOszlop = (sKod == "NYILV" ? "NYILV_AR" : sKod == "BRUTTO" ? "BRUTTO_AR" : "SZ_ABRUTTO_AR");
+            string sErtekOszlop = (sKod == "NYILV" ? "NYILV_ERTEK" : sKod == "BRUTTO" ? "BRUTTO_ERTEK" : "ABRUTTO_ERTEK");
 
             foreach (DataRow row in dsLeltar.LELIV_MENNYISEG.Rows)
             {
-                row["DW_BRUTTO_AR"] = row[sre];
-                row["DW_BRUTTO_ERTEK"] = row[she];
+                row["DW_BRUTTO_AR"] = row[sArOszlop];
+                row["DW_BRUTTO_ERTEK"] = row[sErtekOszlop];
             }
             // Accepting the changes keeps the copied values from being treated as pending row
             // edits.
@@ -545,7 +545,7 @@ namespace Leltar3000
             this.rbMind.TabStop = true;
             this.rbMind.Text = "Mind";
             this.rbMind.UseVisualStyleBackColor = true;
-            this.rbMind.CheckedChanged += new EventHandler(this.checkBox1_CheckedChanged);
+            this.rbMind.CheckedChanged += new EventHandler(this.rbSzures_CheckedChanged);
             //
             //rbHiany
             //
@@ -556,7 +556,7 @@ namespace Leltar3000
             this.rbHiany.TabStop = true;
             this.rbHiany.Text = "Csak hiány";
             this.rbHiany.UseVisualStyleBackColor = true;
-            this.rbHiany.CheckedChanged += new EventHandler(this.checkBox1_CheckedChanged);
+            this.rbHiany.CheckedChanged += new EventHandler(this.rbSzures_CheckedChanged);
             //
             //rbTobblet
             //
@@ -567,7 +567,7 @@ namespace Leltar3000
             this.rbTobblet.TabStop = true;
             this.rbTobblet.Text = "Csak többlet";
             this.rbTobblet.UseVisualStyleBackColor = true;
-            this.rbTobblet.CheckedChanged += new EventHandler(this.checkBox1_CheckedChanged);
+            this.rbTobblet.CheckedChanged += new EventHandler(this.rbSzures_CheckedChanged);
             //
             //rbKulonbseg
             //
@@ -578,7 +578,7 @@ namespace Leltar3000
             this.rbKulonbseg.TabStop = true;
             this.rbKulonbseg.Text = "Különbség";
             this.rbKulonbseg.UseVisualStyleBackColor = true;
-            this.rbKulonbseg.CheckedChanged += new EventHandler(this.checkBox1_CheckedChanged);
+            this.rbKulonbseg.CheckedChanged += new EventHandler(this.rbSzures_CheckedChanged);
             //
             //ucListaLeltarmennyiseg
             //
