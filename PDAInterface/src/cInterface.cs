@@ -32,7 +32,7 @@ namespace PDAInterface
 			string exportkonyvtar = "";
 			string[] cikk_ertekek = new string[11];
 			int[] ODB_to_CIKK = new int[] { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 16, 17, 18, 19, 20, 21, 22, 23, 24, 25, 26, 27 };
-			Dictionary<string, int> bizonylatok = new Dictionary<string, int>();
+			Dictionary<string, int> cikk_azonok = new Dictionary<string, int>();
 			byte[] ss = new byte[1024], mezotipusok;
 			byte[] b = new byte[1];
 			int i;
@@ -68,15 +68,15 @@ namespace PDAInterface
 
 			}
 			#endregion
-			SqlCeCommand cebiz;
-			SqlCeCommand cecs;
-			CreateCECommand(out cebiz,
+			SqlCeCommand cecikk;
+			SqlCeCommand cevonalkod;
+			CreateCECommand(out cecikk,
 				"insert into cikk (id,nev,me,afa_szazalek,egesz,szavatossag,cikkszam,ear_brutto,ear_beszer,ear_abrutto,szoveg)"
 				+ " values (@id,@nev,@me,@afa_szazalek,@egesz,@szavatossag,@cikkszam,@ear_brutto,@ear_beszer,@ear_abrutto,@szoveg)");
-			CreateCECommand(out cecs, "insert into cikk_kod (cikk_id,tipus,kod,szorzo,me) values (@cikk_id,@tipus,@kod,@szorzo,@me)");
-			// Every barcode row inserted through cecs gets tipus "V". Only the other parameters
-			// change per row.
-			cecs.Parameters[1].Value = "V";
+			CreateCECommand(out cevonalkod, "insert into cikk_kod (cikk_id,tipus,kod,szorzo,me) values (@cikk_id,@tipus,@kod,@szorzo,@me)");
+			// Every barcode row inserted through cevonalkod gets tipus "V". Only the other
+			// parameters change per row.
+			cevonalkod.Parameters[1].Value = "V";
 			cikk_ertekek[4] = "0";
 			cikk_ertekek[5] = "0";
 			Program.prop.GetParamValue(21, ref exportkonyvtar);
@@ -186,9 +186,9 @@ namespace PDAInterface
 						cikk_ertekek[10] = torzssor[10];
 						// Dictionary.Add throws on a repeated torzssor[0], so a duplicate key
 						// aborts the whole import.
-						bizonylatok.Add(torzssor[0], cikk_azon);
+						cikk_azonok.Add(torzssor[0], cikk_azon);
 						cikk_azon++;
-						TXTToCE(cikk_ertekek, ODB_to_CIKK, cebiz);
+						TXTToCE(cikk_ertekek, ODB_to_CIKK, cecikk);
 					}
 					br.Close();
 					using (SqlCeCommand cekeszlet = ceConn.CreateCommand())
@@ -234,16 +234,16 @@ namespace PDAInterface
 						}
 						// A barcode whose article key was not read from cikktor.odb is skipped. A
 						// failed insert is only traced and does not stop the import.
-						if (bizonylatok.ContainsKey(torzssor[1]))
+						if (cikk_azonok.ContainsKey(torzssor[1]))
 						{
 							try
 							{
-								cecs.Parameters[0].Value = bizonylatok[torzssor[1]];
-								cecs.Parameters[2].Value = torzssor[0];
+								cevonalkod.Parameters[0].Value = cikk_azonok[torzssor[1]];
+								cevonalkod.Parameters[2].Value = torzssor[0];
 								// An empty multiplier is stored as "1".
-								cecs.Parameters[3].Value = torzssor[2] == string.Empty ? "1" : torzssor[2];
-								cecs.Parameters[4].Value = "-";
-								cecs.ExecuteNonQuery();
+								cevonalkod.Parameters[3].Value = torzssor[2] == string.Empty ? "1" : torzssor[2];
+								cevonalkod.Parameters[4].Value = "-";
+								cevonalkod.ExecuteNonQuery();
 							}
 							catch (Exception vex)
 							{
@@ -625,13 +625,13 @@ namespace PDAInterface
 					{
 						while (rd.Read())
 						{
-							string kiterj = rd.GetString(1).ToLower();
+							string fajlnev = rd.GetString(1).ToLower();
 							// There is no break, so a name matching several prefixes is handled once
 							// for each of them.
 							for (int i = 0; i < prefixek.Length; ++i)
 							{
 								string prefix = prefixek[i];
-								if (kiterj.StartsWith(prefix))
+								if (fajlnev.StartsWith(prefix))
 								{
 									// The package counter is stored before the file is written, so a
 									// number is never reused even if the write fails.
@@ -693,8 +693,8 @@ namespace PDAInterface
 											{
 												var csvCimketabla = adat.Split(',');
 												var csomag = prefix.ToUpper() == "PSIEGYEB" ? csvCimketabla[0] : csvCimketabla[1];
-												string csempelt = tname.Replace("@B", csomag);
-												string celfajl = session_dir + "\\" + csempelt;
+												string celnev = tname.Replace("@B", csomag);
+												string celfajl = session_dir + "\\" + celnev;
 												// A line whose built path would leave session_dir is
 												// dropped.
 												if (!IsInsideFolder(session_dir, celfajl))
