@@ -569,7 +569,7 @@ namespace Leltar3000
             {
                 // When no VAT rows exist at all, the box keeps a fixed height of 109, the same as
                 // three filled slots.
-                dataWindowControl1.Modify("gb_AFA.Height='" + Convert.ToString(109) + "'");
+                dataWindowControl1.Modify("gb_AFA.Height='109'");
             }
             // The connection opened by the VAT queries is closed before the base class finishes
             // setting up the print layout.

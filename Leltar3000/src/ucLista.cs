@@ -255,7 +255,6 @@ namespace Leltar3000
             // by 2 until it spills onto a second page, then drops by 3. For example 100 → 102 →
             // 104 spills, and the result is 101.
             int zoom = Convert.ToInt32(dataWindowControl1.Describe("DataWindow.Zoom"));
-            string ret = dataWindowControl1.Describe("evaluate ('PageCountAcross()', 1)");
             dataWindowControl1.Modify("DataWindow.ReadOnly=true");
             if (Convert.ToInt32(dataWindowControl1.Describe("evaluate ('PageCountAcross()', 1)")) < 2)
             // ha 2 oldal szeles, akkor kisebb a zoom (igyekszem 1 oldalba beirni a szuk datawindow-t)
@@ -395,7 +394,6 @@ namespace Leltar3000
         /// </summary>
         protected void LeltarAfa(string oszlop, bool netto, string connectionstring)
         {
-            decimal valasztoElvalaszto = 1;
             ConnectionHelper h = new ConnectionHelper(connectionstring);
             DataTable dtAfak;
             int vanAfak = h.GetCount("Select Count(*) from AFA");
@@ -436,7 +434,7 @@ namespace Leltar3000
                             // Gross mode: the VAT is taken out of the sum as gross −
                             // gross/(1+rate/100). For example 1270 at 27 gives 1270 − 1000 = 270.
                             // Decimal commas are changed to points for the expression syntax.
-                            dataWindowControl1.Modify(string.Format("afa{0}.expression='Round(compute_afak_{0} - compute_afak_{0}/{1},0)'", szama, ((Convert.ToDecimal(rAfa["SZAZALEK"]) / 100) + valasztoElvalaszto).ToString().Replace(',', '.')));
+                            dataWindowControl1.Modify(string.Format("afa{0}.expression='Round(compute_afak_{0} - compute_afak_{0}/{1},0)'", szama, ((Convert.ToDecimal(rAfa["SZAZALEK"]) / 100) + 1).ToString().Replace(',', '.')));
                         }
                         dataWindowControl1.Modify("compute_afak_" + szama + ".visible='1'");
                         dataWindowControl1.Modify("afa" + szama + ".visible='1'");
@@ -450,7 +448,7 @@ namespace Leltar3000
             }
             else
             {
-                dataWindowControl1.Modify("gb_AFA.Height='" + System.Convert.ToString(109) + "'");
+                dataWindowControl1.Modify("gb_AFA.Height='109'");
 
             }
             h.CloseConnection();

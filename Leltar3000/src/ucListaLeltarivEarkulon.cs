@@ -71,9 +71,9 @@ namespace Leltar3000
         /// </summary>
         void CalcFooter()
         {
-            decimal osszrogzitett = new decimal(0);
-            decimal osszvalodi = new decimal(0);
-            decimal osszkulon = new decimal(0);
+            decimal osszrogzitett = 0;
+            decimal osszvalodi = 0;
+            decimal osszkulon = 0;
             int count = c1TrueDBGrid1.RowCount;
             if(count > 0)
             {
@@ -144,7 +144,7 @@ namespace Leltar3000
             else
             {
                     // This is the same height that three slots would give.
-                    this.dataWindowControl1.Modify("gb_AFA.Height='" + Convert.ToString(109) + "'");
+                    this.dataWindowControl1.Modify("gb_AFA.Height='109'");
             }
             
             myHelper.CloseConnection();

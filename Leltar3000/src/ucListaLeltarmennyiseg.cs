@@ -292,7 +292,7 @@ namespace Leltar3000
             }
             else
             {
-                dataWindowControl1.Modify("gb_AFA.Height='" + Convert.ToString(109) + "'");
+                dataWindowControl1.Modify("gb_AFA.Height='109'");
             }
 
             ch.CloseConnection();

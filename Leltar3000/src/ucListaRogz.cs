@@ -194,8 +194,7 @@ namespace Leltar3000
                     catch (Exception ex)
                     {
                         Trace.WriteLine(ex.ToString());
-                        string mess = "Nem sikerült a VISMA adatbázishoz csatlakozni!";
-                        MessageBox.Show(mess, "Hiba");
+                        MessageBox.Show("Nem sikerült a VISMA adatbázishoz csatlakozni!", "Hiba");
                         return;
                     }
 

@@ -128,7 +128,7 @@ namespace Leltar3000
             else
             {
                 
-               this.dataWindowControl1.Modify("gb_AFA.Height='" + System.Convert.ToString(109) + "'");
+               this.dataWindowControl1.Modify("gb_AFA.Height='109'");
             }
             ch.CloseConnection();
             base.DwBeallTartalomAlapjan();

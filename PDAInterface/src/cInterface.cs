@@ -96,7 +96,7 @@ namespace PDAInterface
 					while (br.Read(ss, 0, 1) == 1)
 					{
 						br.Read(ss, 0, 1);
-						if (ss[0] != (byte)16) throw new Exception("Hibás ODB formátum!");
+						if (ss[0] != 16) throw new Exception("Hibás ODB formátum!");
 						// torzssor has 20 slots. A file declaring more fields throws
 						// IndexOutOfRangeException, which the outer catch turns into a failed
 						// import.
@@ -121,7 +121,7 @@ namespace PDAInterface
 							else
 							{
 								br.Read(ss, 0, 2);
-								int iencoded = ((int)(ss[0] + (ss[1] << 8)));
+								int iencoded = ss[0] + (ss[1] << 8);
 								torzssor[i] = iencoded.ToString();
 								//decode integer
 							}
@@ -144,7 +144,7 @@ namespace PDAInterface
 					while (br.Read(ss, 0, 1) == 1)
 					{
 						br.Read(ss, 0, 1);
-						if (ss[0] != (byte)16)
+						if (ss[0] != 16)
 							throw new Exception("Hibás ODB formátum!");
 						for (i = 0; i < torzssor.Length; i++)
 							torzssor[i] = string.Empty;
@@ -166,7 +166,7 @@ namespace PDAInterface
 							else
 							{
 								br.Read(ss, 0, 2);
-								int iencoded = ((int)(ss[0] + (ss[1] << 8)));
+								int iencoded = ss[0] + (ss[1] << 8);
 								torzssor[i] = iencoded.ToString();
 							}
 						}
@@ -210,7 +210,7 @@ namespace PDAInterface
 					while (br2.Read(ss, 0, 1) == 1)
 					{
 						br2.Read(ss, 0, 1);
-						if (ss[0] != (byte)16)
+						if (ss[0] != 16)
 							throw new Exception("Hibás ODB formátum!");
 						for (i = 0; i < torzssor.Length; i++)
 							torzssor[i] = string.Empty;
@@ -228,7 +228,7 @@ namespace PDAInterface
 							else
 							{
 								br2.Read(ss, 0, 2);
-								int iencoded = ((int)(ss[0] + (ss[1] << 8)));
+								int iencoded = ss[0] + (ss[1] << 8);
 								torzssor[i] = iencoded.ToString();
 							}
 						}
@@ -310,7 +310,6 @@ namespace PDAInterface
 		{
 			if (atvetel_tipusa == VISMA)
 			{
-				List<FEJ> fejLista = new List<FEJ>();
 				try
 				{
 					List<FEJ> fejlist = vismaclass.Rendelesek(szallitoi);
@@ -472,7 +471,6 @@ namespace PDAInterface
 				tr = fbIfaceConn.BeginTransaction();
 				insertcom.Transaction = tr;
 
-				int t = Environment.TickCount;
 				FbCommand delCommand = fbIfaceConn.CreateCommand();
 				delCommand.Transaction = tr;
 				delCommand.CommandText = "DELETE FROM " + tabla;
@@ -496,7 +494,6 @@ namespace PDAInterface
 					tr.Rollback();
 					throw ex;
 				}
-				t = Environment.TickCount - t;
 			}
 			finally
 			{
@@ -510,7 +507,6 @@ namespace PDAInterface
 		/// </summary>
 		private void onlineTimerTick(object state)
 		{
-			int key = Environment.TickCount;
 			try
 			{
 				try
@@ -637,13 +633,12 @@ namespace PDAInterface
 									// number is never reused even if the write fails.
 									int csksz = Program.prop.GetParamValue<int>("csomagszam", 0) + 1;
 									string s = csksz.ToString();
-									bool ret = Program.prop.SetParamValue<int>("csomagszam", csksz);
+									Program.prop.SetParamValue<int>("csomagszam", csksz);
 									string fname = ".\\input\\" + prefix + s + ".txt";
 									if (File.Exists(fname))
 										File.Delete(fname);
 									using (TextWriter tw = new StreamWriter(fname))
 									{
-										string adat = rd.GetString(2);
 										tw.Write(rd.GetString(2));
 									}
 									if (prefix == "psicimke")
@@ -740,7 +735,6 @@ namespace PDAInterface
 				if (fbIfaceConn.State == ConnectionState.Open)
 					fbIfaceConn.Close();
 			}
-			key = Environment.TickCount - key;
 		}
 		/// <summary>
 		/// Adding the trailing separator keeps "C:\a" from matching "C:\ab\x". The comparison
