@@ -114,26 +114,23 @@ namespace Leltar3000
             {
                 frm.Show();
                 frm.Update();
-            
 
-            this.FeltetelKiolvas();
-            if (this.cbElso.Checked == true)
-            {
-                // The first fill clears the table and the second appends only-stock rows to it;
-                // ClearBeforeFill is restored to true so later fills start from an empty table
-                // again.
-                this.lELIV_MENNYISEGTableAdapter.Fill(this.dsLeltar.LELIV_MENNYISEG, this.tarhely, this.raktar);
-                this.lELIV_MENNYISEGTableAdapter.ClearBeforeFill = false;
-                this.lELIV_MENNYISEGTableAdapter.FillByCsakKeszlet(this.dsLeltar.LELIV_MENNYISEG);
-                this.lELIV_MENNYISEGTableAdapter.ClearBeforeFill = true;
-                // The DW_BRUTTO_* fields must be filled before the total and the report read them.
-                ChangeDWfields();
+                this.FeltetelKiolvas();
+                if (this.cbElso.Checked == true)
+                {
+                    // The first fill clears the table and the second appends only-stock rows to
+                    // it; ClearBeforeFill is restored to true so later fills start from an empty
+                    // table again.
+                    this.lELIV_MENNYISEGTableAdapter.Fill(this.dsLeltar.LELIV_MENNYISEG, this.tarhely, this.raktar);
+                    this.lELIV_MENNYISEGTableAdapter.ClearBeforeFill = false;
+                    this.lELIV_MENNYISEGTableAdapter.FillByCsakKeszlet(this.dsLeltar.LELIV_MENNYISEG);
+                    this.lELIV_MENNYISEGTableAdapter.ClearBeforeFill = true;
+                    // The DW_BRUTTO_* fields must be filled before the total and the report read
+                    // them.
+                    ChangeDWfields();
 
-                CalcFooter();
-            }
-            else
-            {
-           }
+                    CalcFooter();
+                }
             }
         }
 
@@ -196,7 +193,6 @@ namespace Leltar3000
         private void lELIVMENNYISEGBindingSource_ListChanged(object sender, ListChangedEventArgs e)
         {
             this.lblStatusz.Text = "Sorok száma: " + this.c1TrueDBGrid1.RowCount.ToString();
-            if (e.ListChangedType == ListChangedType.Reset) { }
         }
 
         /// <summary>
