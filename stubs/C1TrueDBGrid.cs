@@ -96,7 +96,8 @@ namespace C1.Win.C1TrueDBGrid
         private readonly C1DataColumn column;
         internal C1DisplayColumn(C1DataColumn column) { this.column = column; }
         public C1DataColumn DataColumn { get { return column; } }
-        public bool Visible { get { return column.View.Visible; } set { column.View.Visible = value; } }
+        /// <summary>The strips follow: Mono raises no ColumnStateChanged when a column is shown or hidden.</summary>
+        public bool Visible { get { return column.View.Visible; } set { column.View.Visible = value; column.Grid.SyncStrips(); } }
         public int Width { get { return column.View.Width; } set { column.View.Width = value; } }
     }
 
@@ -320,7 +321,7 @@ namespace C1.Win.C1TrueDBGrid
             SyncStrips();
         }
 
-        private void SyncStrips()
+        internal void SyncStrips()
         {
             foreach (DataGridView strip in new[] { filterRow, footerRow })
             {

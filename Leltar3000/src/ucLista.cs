@@ -204,8 +204,8 @@ namespace Leltar3000
                 cbRaktar.DisplayMember = "KOD";
                 // Both combos are cleared after binding so that FeltetelKiolvas reads them as "%"
                 // until the user picks a value.
-                cbTarhely.Text = string.Empty;
-                cbRaktar.Text = string.Empty;
+                cbTarhely.SelectedIndex = -1;
+                cbRaktar.SelectedIndex = -1;
 
                 InstanceLoad();
                 try

@@ -21,6 +21,12 @@ namespace Tests.Leltar
             using (frmFo fo = Kepernyo.Fo())
             {
                 ucListaRogz uc = Kepernyo.Nyit<ucListaRogz>(fo, fo.btnRogzites);
+                // A click on the first entry of the open list selects index 0.
+                uc.cbTarhely.SelectedIndex = 0;
+                Assert.Equal("T1", uc.cbTarhely.Text);
+                uc.button2.PerformClick();
+                Assert.Equal(new[] { 1, 2, 4 }, Idk(uc));
+
                 Kepernyo.Indul(uc);
                 Assert.Equal(new[] { 1, 2, 3, 4 }, Idk(uc));
                 Assert.Equal("Sorok száma: 4", uc.lblStatusz.Text);
